@@ -12,6 +12,12 @@ namespace Csharp
 				this.mm = mm;
 			}
 			public Length diff(Length length) {
+				if (m * 1000 + cm * 10 + mm < length.m * 1000 + length.cm * 10 + length.mm)
+					return length.diff(this);
+				if (mm < length.mm)
+					return new Length(m, cm - 1, mm + 10).diff(length);
+				if (cm < length.cm)
+					return new Length(m - 1, cm + 100, mm).diff(length);
 				Length temp;
 				temp = new Length();
 				if (m >= length.m)
