@@ -35,7 +35,7 @@ namespace Csharp
 				return temp;
 			}
 		}
-		public static void Main( string[] agrs )
+		public static void Main( string[] args )
 		{
 			Length lengthA;
 			lengthA = new Length(5f, 6f, 7f);
